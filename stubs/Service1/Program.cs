@@ -31,6 +31,7 @@ namespace Service1Stub
         {
             HttpListener dinleyici = new HttpListener();
             dinleyici.Prefixes.Add(adres);
+            dinleyici.IgnoreWriteExceptions = true;
             dinleyici.Start();
             new Thread(() =>
             {
@@ -41,11 +42,11 @@ namespace Service1Stub
                     {
                         baglam = dinleyici.GetContext();
                     }
-                    catch (Exception) when (!dinleyici.IsListening)
+                    catch (Exception hata) when (hata is HttpListenerException || !dinleyici.IsListening)
                     {
                         return;
                     }
-                    Cevapla(baglam, servis);
+                    ThreadPool.QueueUserWorkItem(_ => Cevapla(baglam, servis));
                 }
             }) { IsBackground = true }.Start();
             return dinleyici;
@@ -62,7 +63,9 @@ namespace Service1Stub
                     .FromMessage(Message.CreateMessage(XmlReader.Create(baglam.Request.InputStream), int.MaxValue, MessageVersion.Soap11));
                 object govde = istekTuru.GetField("Body").GetValue(istek);
                 Console.WriteLine(yontem.Name + string.Concat(govde.GetType().GetFields().Select(f => " " + f.Name + "=" + Yaz(f.GetValue(govde)))));
-                object cevap = yontem.Invoke(servis, new[] { istek });
+                object cevap;
+                lock (servis)
+                    cevap = yontem.Invoke(servis, new[] { istek });
                 Message mesaj = TypedMessageConverter.Create(yontem.ReturnType, "*", "http://tempuri.org/").ToMessage(cevap, MessageVersion.Soap11);
                 baglam.Response.ContentType = "text/xml; charset=utf-8";
                 using (XmlDictionaryWriter yazici = XmlDictionaryWriter.CreateTextWriter(baglam.Response.OutputStream))

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 using QuantumBankaServisi.LisansService;
 using Xunit;
@@ -125,6 +127,21 @@ namespace QuantumBankaServisi.Tests
             Assert.Equal(new byte[] { 7, 8, 9, 10, 11 }, Yedek("MUHASEBE"));
             Assert.Equal(0, Boyut("STOK"));
             Assert.Null(Yedek("STOK"));
+
+            // Cevabini okumadan bekleyen, sonra giden istemci sunucuyu kilitlememeli ve dusurmemeli.
+            Assert.True(Istemci.SaveYedek(new SaveYedekRequest(new SaveYedekRequestBody("KEY", "ARSIV", new byte[8000000]))).Body.SaveYedekResult);
+            using (HttpClient http = new HttpClient())
+            {
+                HttpRequestMessage istek = new HttpRequestMessage(HttpMethod.Post, sunucu.Adres.Uri)
+                {
+                    Content = new StringContent("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><GetSonYedek xmlns=\"http://tempuri.org/\"><LisansKey>KEY</LisansKey><DatabaseAdi>ARSIV</DatabaseAdi></GetSonYedek></s:Body></s:Envelope>", Encoding.UTF8, "text/xml")
+                };
+                istek.Headers.Add("SOAPAction", "\"http://tempuri.org/GetSonYedek\"");
+                HttpResponseMessage okunmayan = http.Send(istek, HttpCompletionOption.ResponseHeadersRead);
+                Assert.Equal(8000000, Boyut("ARSIV"));
+                okunmayan.Dispose();
+            }
+            Assert.Equal(8000000, Boyut("ARSIV"));
         }
 
         [Fact]

@@ -25,6 +25,7 @@ namespace QuantumBankaServisi.Tests
         });
 
         public readonly Service1Soap Istemci;
+        public readonly EndpointAddress Adres;
         private readonly HttpListener dinleyici;
 
         public SunucuFixture()
@@ -34,7 +35,8 @@ namespace QuantumBankaServisi.Tests
             string adres = "http://127.0.0.1:" + ((IPEndPoint)bosPort.LocalEndpoint).Port + "/";
             bosPort.Stop();
             dinleyici = Program.Sun(adres, Servis);
-            Istemci = new ChannelFactory<Service1Soap>(new BasicHttpBinding(), new EndpointAddress(adres + "Service1.asmx")).CreateChannel();
+            Adres = new EndpointAddress(adres + "Service1.asmx");
+            Istemci = new ChannelFactory<Service1Soap>(new BasicHttpBinding(), Adres).CreateChannel();
         }
 
         public void Dispose() => dinleyici.Close();
